@@ -2,7 +2,7 @@ using UnityEngine;
 
 public class AdmobInterstitial : MonoBehaviour {
 	
-	public bool bol_ = true;
+	public bool adPending = true;
 	public static string InterUnit_Id = "YOUR_ADMOB_INTERSTITIAL_UNIT_ID";
 	private static AndroidJavaObject jo;
 	
@@ -23,9 +23,9 @@ public class AdmobInterstitial : MonoBehaviour {
 
 	void Update () {
 
-		if(jo.Call<bool> ("isInterstitialLoaded")==true && bol_==true)
+		if(jo.Call<bool> ("isInterstitialLoaded")==true && adPending==true)
 		{
-			bol_=false;
+			adPending=false;
 			jo.Call ("displayInterstitial");	
 		}
 	}
